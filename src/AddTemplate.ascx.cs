@@ -9,6 +9,12 @@ public class View_Page_ResourceManage_UserControl_AddTemplate : System.Web.UI.Us
 {
     private EventHandler AddTemplateEventHandler;
 
+    public event EventHandler AddTemplate
+    {
+        add { this.AddTemplateEventHandler += value; }
+        remove { this.AddTemplateEventHandler -= value; }
+    }
+
     protected System.Web.Profile.DefaultProfile Profile
     {
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }

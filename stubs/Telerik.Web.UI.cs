@@ -1,0 +1,2 @@
+// Stand-in for Telerik.Web.UI, which no registry serves.
+namespace Telerik.Web.UI { }
